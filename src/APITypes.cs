@@ -76,6 +76,21 @@ namespace BralaNo.Interop.API
 	}
 
 	/// <summary>
+	/// The .NET view of _IBralaNoMainApplicationEvents: one event per source method. The runtime
+	/// finds _IBralaNoMainApplicationEvents_EventProvider through ComEventInterface and lets it
+	/// advise the engine's connection point.
+	/// </summary>
+	[ComEventInterface(typeof(_IBralaNoMainApplicationEvents), typeof(_IBralaNoMainApplicationEvents_EventProvider)), ComVisible(false)]
+	public interface _IBralaNoMainApplicationEvents_Event
+	{
+		event _IBralaNoMainApplicationEvents_PermissionRequestArrivalEventHandler PermissionRequestArrival;
+
+		event _IBralaNoMainApplicationEvents_PendingChangesEventHandler PendingChanges;
+
+		event _IBralaNoMainApplicationEvents_AlertNotificationAvailableEventHandler AlertNotificationAvailable;
+	}
+
+	/// <summary>
 	/// This is a dispatch-only (IDispatch) source interface for installer build events. The GUID
 	/// identifies it to the COM server, so it must not change. Members are bound by DispId, not by
 	/// name or order.
@@ -105,6 +120,20 @@ namespace BralaNo.Interop.API
 		/// </summary>
 		[DispId(3)]
 		void BuildComplete([In] BralaNo.Interop.API.BuildResult result, [In] int installerNeedsContentsDownloaded);
+	}
+
+	/// <summary>
+	/// The .NET view of _IBralaNoVliEvents: one event per source method. The runtime finds
+	/// _IBralaNoVliEvents_EventProvider through ComEventInterface.
+	/// </summary>
+	[ComEventInterface(typeof(_IBralaNoVliEvents), typeof(_IBralaNoVliEvents_EventProvider)), ComVisible(false)]
+	public interface _IBralaNoVliEvents_Event
+	{
+		event _IBralaNoVliEvents_DiskPromptEventHandler DiskPrompt;
+
+		event _IBralaNoVliEvents_BuildProgressEventHandler BuildProgress;
+
+		event _IBralaNoVliEvents_BuildCompleteEventHandler BuildComplete;
 	}
 
 	/// <summary>

@@ -206,5 +206,14 @@ namespace BralaNo.Interop.API
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(35)]
         public virtual extern void SetInstallerTypeAsPackage();
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IBralaNoVliEvents_DiskPromptEventHandler DiskPrompt;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IBralaNoVliEvents_BuildProgressEventHandler BuildProgress;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IBralaNoVliEvents_BuildCompleteEventHandler BuildComplete;
     }
 }

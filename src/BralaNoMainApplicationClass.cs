@@ -354,5 +354,11 @@ namespace BralaNo.Interop.API
         public virtual extern int GetAutoEmailForPermissionRequestRejected();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x412)]
         public virtual extern void SetAutoEmailForPermissionRequestRejected([In] int enable);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IBralaNoMainApplicationEvents_PermissionRequestArrivalEventHandler PermissionRequestArrival;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IBralaNoMainApplicationEvents_PendingChangesEventHandler PendingChanges;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IBralaNoMainApplicationEvents_AlertNotificationAvailableEventHandler AlertNotificationAvailable;
     }
 }
