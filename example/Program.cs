@@ -31,3 +31,27 @@ point.Raise(nameof(_IBralaNoMainApplicationEvents.PendingChanges));
 
 ((IDisposable)events).Dispose();
 Console.WriteLine($"disposed; connections held: {point.Cookies.Count}");
+
+// The installer that GetNewVolumeLicenseInstaller returns sources the build events. Here a second
+// stand-in takes its place.
+var installer = new EngineEventSource(typeof(_IBralaNoVliEvents));
+var buildPoint = installer[typeof(_IBralaNoVliEvents)];
+var buildAttribute = typeof(_IBralaNoVliEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>()!;
+var build = (_IBralaNoVliEvents_Event)Activator.CreateInstance(buildAttribute.EventProvider, installer)!;
+
+build.BuildProgress += (percent, status) => Console.WriteLine($"BuildProgress: {percent}% {status}");
+build.DiskPrompt += (ref string location, ref int cancel, string message) =>
+{
+    Console.WriteLine($"DiskPrompt: \"{message}\" at {location}; answering with /media/disk2");
+    location = "/media/disk2";
+};
+build.BuildComplete += (result, needsDownload) => Console.WriteLine($"BuildComplete: {result}, contents to download: {needsDownload != 0}");
+
+buildPoint.Raise(nameof(_IBralaNoVliEvents.BuildProgress), 40, BuildStatus.BuildStatusCreating);
+buildPoint.Raise(nameof(_IBralaNoVliEvents.BuildProgress), 100, BuildStatus.BuildStatusCopyingSourceFiles);
+var answer = buildPoint.Raise(nameof(_IBralaNoVliEvents.DiskPrompt), "/media/disk1", 0, "Insert disk 2");
+Console.WriteLine($"came back to the engine: location {answer[0]}, cancel {answer[1]}");
+buildPoint.Raise(nameof(_IBralaNoVliEvents.BuildComplete), BuildResult.BuildResultSuccess, 0);
+
+((IDisposable)build).Dispose();
+Console.WriteLine($"disposed; build connections held: {buildPoint.Cookies.Count}");
