@@ -7,7 +7,7 @@ namespace BralaNo.Interop.API
     {
         BuildResultSuccess = 0,
         BuildResultUnexpectedError = -1,
-        BuildResultUserCanceled = 2,
+        BuildResultUserCanceled = -2,
         BuildResultFileIOError = -3,
         BuildResultMaxPathError = -4,
         BuildResultNetworkError = -5,

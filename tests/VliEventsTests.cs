@@ -38,7 +38,8 @@ public class VliEventsTests
         this.Point.Raise(nameof(_IBralaNoVliEvents.BuildProgress), 30, BuildStatus.BuildStatusCreating);
         this.Point.Raise(nameof(_IBralaNoVliEvents.BuildProgress), 60, BuildStatus.BuildStatusCopyingSourceFiles);
         var answer = this.Point.Raise(nameof(_IBralaNoVliEvents.DiskPrompt), "/media/disk1", 0, "Insert disk 2");
-        this.Point.Raise(nameof(_IBralaNoVliEvents.BuildComplete), BuildResult.BuildResultUserCanceled, 1);
+        // The engine reports a user cancellation as -2, a failure code like the others.
+        this.Point.Raise(nameof(_IBralaNoVliEvents.BuildComplete), -2, 1);
 
         Assert.Equal(new[] { (30, BuildStatus.BuildStatusCreating), (60, BuildStatus.BuildStatusCopyingSourceFiles) }, progress);
         Assert.Equal("Insert disk 2 at /media/disk1", prompt);
