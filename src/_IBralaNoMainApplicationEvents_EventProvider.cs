@@ -87,8 +87,8 @@ namespace BralaNo.Interop.API
         }
 
         /// <summary>
-        /// Tears down through the finalization path and then stops the finalizer from running a
-        /// second time.
+        /// Tears down through Finalize, declared in the .Events.cs part. The class has no GC
+        /// finalizer, so SuppressFinalize has nothing to stop.
         /// </summary>
         public void Dispose()
         {

@@ -86,8 +86,8 @@ namespace BralaNo.Interop.API
         }
 
         /// <summary>
-        /// Runs the finalization teardown directly, then suppresses the finalizer so it does not
-        /// run twice.
+        /// Tears down through Finalize, declared in the .Events.cs part. The class has no GC
+        /// finalizer, so SuppressFinalize has nothing to stop.
         /// </summary>
         public void Dispose()
         {
