@@ -31,7 +31,7 @@ namespace BralaNo.Interop.API
         /// Each handler gets its own sink and its own Advise cookie. Adding the same delegate twice
         /// creates two independent connections.
         /// </summary>
-        public void add_AlertNotificationAvailable(_IBralaNoMainApplicationEvents_AlertNotificationAvailableEventHandler Event)
+        public void add_AlertNotificationAvailable(_IBralaNoMainApplicationEvents_AlertNotificationAvailableEventHandler handler)
         {
             // Locks on the provider so that lazy initialization, Advise and the list update happen
             // as one step for concurrent subscribers.
@@ -42,17 +42,15 @@ namespace BralaNo.Interop.API
                     // The connection point is resolved lazily, on the first subscription only.
                     this.Init();
                 }
-                _IBralaNoMainApplicationEvents_SinkHelper obj2 = new _IBralaNoMainApplicationEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(obj2, out pdwCookie);
+                _IBralaNoMainApplicationEvents_SinkHelper helper = new _IBralaNoMainApplicationEvents_SinkHelper();
                 // The cookie must be stored on the sink, because remove needs it for Unadvise.
-                obj2.m_dwCookie = pdwCookie;
-                obj2.m_AlertNotificationAvailableDelegate = Event;
-                this.m_aEventSinkHelpers.Add(obj2);
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_AlertNotificationAvailableDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void add_PendingChanges(_IBralaNoMainApplicationEvents_PendingChangesEventHandler Event)
+        public void add_PendingChanges(_IBralaNoMainApplicationEvents_PendingChangesEventHandler handler)
         {
             lock (this)
             {
@@ -60,16 +58,14 @@ namespace BralaNo.Interop.API
                 {
                     this.Init();
                 }
-                _IBralaNoMainApplicationEvents_SinkHelper obj2 = new _IBralaNoMainApplicationEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(obj2, out pdwCookie);
-                obj2.m_dwCookie = pdwCookie;
-                obj2.m_PendingChangesDelegate = Event;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IBralaNoMainApplicationEvents_SinkHelper helper = new _IBralaNoMainApplicationEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_PendingChangesDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void add_PermissionRequestArrival(_IBralaNoMainApplicationEvents_PermissionRequestArrivalEventHandler Event)
+        public void add_PermissionRequestArrival(_IBralaNoMainApplicationEvents_PermissionRequestArrivalEventHandler handler)
         {
             lock (this)
             {
@@ -77,12 +73,10 @@ namespace BralaNo.Interop.API
                 {
                     this.Init();
                 }
-                _IBralaNoMainApplicationEvents_SinkHelper obj2 = new _IBralaNoMainApplicationEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(obj2, out pdwCookie);
-                obj2.m_dwCookie = pdwCookie;
-                obj2.m_PermissionRequestArrivalDelegate = Event;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IBralaNoMainApplicationEvents_SinkHelper helper = new _IBralaNoMainApplicationEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_PermissionRequestArrivalDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -103,18 +97,14 @@ namespace BralaNo.Interop.API
         /// </summary>
         private void Init()
         {
-            IConnectionPoint ppCP = null;
-            Guid guid = new Guid(new byte[] { 
-                0x2c, 0x61, 0x26, 0xf5, 0xc0, 0xc9, 0x98, 0x43, 0x88, 0xfb, 40, 0xa4, 0x84, 0x1f, 0x4c, 0x27
-             });
-            ((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            Guid guid = typeof(_IBralaNoMainApplicationEvents).GUID;
+            ((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             // Creates a fresh list on every initialization, because the last remove sets it to
             // null.
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void remove_AlertNotificationAvailable(_IBralaNoMainApplicationEvents_AlertNotificationAvailableEventHandler Event)
+        public void remove_AlertNotificationAvailable(_IBralaNoMainApplicationEvents_AlertNotificationAvailableEventHandler handler)
         {
             lock (this)
             {
@@ -128,7 +118,7 @@ namespace BralaNo.Interop.API
                         _IBralaNoMainApplicationEvents_SinkHelper helper = (_IBralaNoMainApplicationEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                         // Delegate equality matches the same target and method. Only the first
                         // matching sink is removed, so a handler added twice needs two removes.
-                        if ((helper.m_AlertNotificationAvailableDelegate != null) && helper.m_AlertNotificationAvailableDelegate.Equals(Event))
+                        if ((helper.m_AlertNotificationAvailableDelegate != null) && helper.m_AlertNotificationAvailableDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             // The sink is taken out of the list before Unadvise. If Unadvise
@@ -152,7 +142,7 @@ namespace BralaNo.Interop.API
             }
         }
 
-        public void remove_PendingChanges(_IBralaNoMainApplicationEvents_PendingChangesEventHandler Event)
+        public void remove_PendingChanges(_IBralaNoMainApplicationEvents_PendingChangesEventHandler handler)
         {
             lock (this)
             {
@@ -162,7 +152,7 @@ namespace BralaNo.Interop.API
                     for (int i = 0; i < count; i++)
                     {
                         _IBralaNoMainApplicationEvents_SinkHelper helper = (_IBralaNoMainApplicationEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_PendingChangesDelegate != null) && helper.m_PendingChangesDelegate.Equals(Event))
+                        if ((helper.m_PendingChangesDelegate != null) && helper.m_PendingChangesDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -179,7 +169,7 @@ namespace BralaNo.Interop.API
             }
         }
 
-        public void remove_PermissionRequestArrival(_IBralaNoMainApplicationEvents_PermissionRequestArrivalEventHandler Event)
+        public void remove_PermissionRequestArrival(_IBralaNoMainApplicationEvents_PermissionRequestArrivalEventHandler handler)
         {
             lock (this)
             {
@@ -189,7 +179,7 @@ namespace BralaNo.Interop.API
                     for (int i = 0; i < count; i++)
                     {
                         _IBralaNoMainApplicationEvents_SinkHelper helper = (_IBralaNoMainApplicationEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_PermissionRequestArrivalDelegate != null) && helper.m_PermissionRequestArrivalDelegate.Equals(Event))
+                        if ((helper.m_PermissionRequestArrivalDelegate != null) && helper.m_PermissionRequestArrivalDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -31,7 +31,7 @@ namespace BralaNo.Interop.API
         /// Every subscription is advised separately with its own cookie. Duplicate delegates
         /// produce separate connections.
         /// </summary>
-        public void add_BuildComplete(_IBralaNoVliEvents_BuildCompleteEventHandler Event)
+        public void add_BuildComplete(_IBralaNoVliEvents_BuildCompleteEventHandler handler)
         {
             // The lock makes initialization, Advise and the list append atomic with respect to
             // other adds and removes.
@@ -41,17 +41,15 @@ namespace BralaNo.Interop.API
                 {
                     this.Init();
                 }
-                _IBralaNoVliEvents_SinkHelper obj2 = new _IBralaNoVliEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(obj2, out pdwCookie);
+                _IBralaNoVliEvents_SinkHelper helper = new _IBralaNoVliEvents_SinkHelper();
                 // The cookie is kept so the matching remove can Unadvise exactly this sink.
-                obj2.m_dwCookie = pdwCookie;
-                obj2.m_BuildCompleteDelegate = Event;
-                this.m_aEventSinkHelpers.Add(obj2);
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_BuildCompleteDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void add_BuildProgress(_IBralaNoVliEvents_BuildProgressEventHandler Event)
+        public void add_BuildProgress(_IBralaNoVliEvents_BuildProgressEventHandler handler)
         {
             lock (this)
             {
@@ -59,16 +57,14 @@ namespace BralaNo.Interop.API
                 {
                     this.Init();
                 }
-                _IBralaNoVliEvents_SinkHelper obj2 = new _IBralaNoVliEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(obj2, out pdwCookie);
-                obj2.m_dwCookie = pdwCookie;
-                obj2.m_BuildProgressDelegate = Event;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IBralaNoVliEvents_SinkHelper helper = new _IBralaNoVliEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_BuildProgressDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void add_DiskPrompt(_IBralaNoVliEvents_DiskPromptEventHandler Event)
+        public void add_DiskPrompt(_IBralaNoVliEvents_DiskPromptEventHandler handler)
         {
             lock (this)
             {
@@ -76,12 +72,10 @@ namespace BralaNo.Interop.API
                 {
                     this.Init();
                 }
-                _IBralaNoVliEvents_SinkHelper obj2 = new _IBralaNoVliEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(obj2, out pdwCookie);
-                obj2.m_dwCookie = pdwCookie;
-                obj2.m_DiskPromptDelegate = Event;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IBralaNoVliEvents_SinkHelper helper = new _IBralaNoVliEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_DiskPromptDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -96,22 +90,18 @@ namespace BralaNo.Interop.API
         }
 
         /// <summary>
-        /// Resolves the connection point for the event interface GUID built below. It fails with a
+        /// Resolves the connection point for the event interface's GUID. It fails with a
         /// NullReferenceException if the weakly held container has been collected.
         /// </summary>
         private void Init()
         {
-            IConnectionPoint ppCP = null;
-            Guid guid = new Guid(new byte[] { 
-                0x93, 0xa5, 0x57, 0x42, 0x71, 0x71, 0x4b, 0x4e, 0x81, 13, 0xa1, 0x6b, 160, 0x27, 0x75, 0x73
-             });
-            ((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            Guid guid = typeof(_IBralaNoVliEvents).GUID;
+            ((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             // A new list is created each time, because the last remove sets it to null.
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void remove_BuildComplete(_IBralaNoVliEvents_BuildCompleteEventHandler Event)
+        public void remove_BuildComplete(_IBralaNoVliEvents_BuildCompleteEventHandler handler)
         {
             lock (this)
             {
@@ -123,7 +113,7 @@ namespace BralaNo.Interop.API
                     {
                         _IBralaNoVliEvents_SinkHelper helper = (_IBralaNoVliEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                         // Only the first sink whose delegate equals the argument is detached.
-                        if ((helper.m_BuildCompleteDelegate != null) && helper.m_BuildCompleteDelegate.Equals(Event))
+                        if ((helper.m_BuildCompleteDelegate != null) && helper.m_BuildCompleteDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -145,7 +135,7 @@ namespace BralaNo.Interop.API
             }
         }
 
-        public void remove_BuildProgress(_IBralaNoVliEvents_BuildProgressEventHandler Event)
+        public void remove_BuildProgress(_IBralaNoVliEvents_BuildProgressEventHandler handler)
         {
             lock (this)
             {
@@ -155,7 +145,7 @@ namespace BralaNo.Interop.API
                     for (int i = 0; i < count; i++)
                     {
                         _IBralaNoVliEvents_SinkHelper helper = (_IBralaNoVliEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_BuildProgressDelegate != null) && helper.m_BuildProgressDelegate.Equals(Event))
+                        if ((helper.m_BuildProgressDelegate != null) && helper.m_BuildProgressDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -172,7 +162,7 @@ namespace BralaNo.Interop.API
             }
         }
 
-        public void remove_DiskPrompt(_IBralaNoVliEvents_DiskPromptEventHandler Event)
+        public void remove_DiskPrompt(_IBralaNoVliEvents_DiskPromptEventHandler handler)
         {
             lock (this)
             {
@@ -182,7 +172,7 @@ namespace BralaNo.Interop.API
                     for (int i = 0; i < count; i++)
                     {
                         _IBralaNoVliEvents_SinkHelper helper = (_IBralaNoVliEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_DiskPromptDelegate != null) && helper.m_DiskPromptDelegate.Equals(Event))
+                        if ((helper.m_DiskPromptDelegate != null) && helper.m_DiskPromptDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
