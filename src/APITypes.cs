@@ -23,7 +23,7 @@ namespace BralaNo.Interop.API
 	/// are marshaled as BSTR, matching the dispinterface.
 	/// </summary>
 	[ComVisible(false)]
-	public delegate void _IBralaNoVliEvents_DiskPromptEventHandler([In, Out][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sourceLocation, [In, Out] ref int cancel, [In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DiskPrompt);
+	public delegate void _IBralaNoVliEvents_DiskPromptEventHandler([In, Out][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sourceLocation, [In, Out] ref int cancel, [In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string message);
 
 	/// <summary>
 	/// Handler type for _IBralaNoMainApplicationEvents.AlertNotificationAvailable. The interface
@@ -105,7 +105,7 @@ namespace BralaNo.Interop.API
 		/// assigns to them are marshaled back to the server after the call returns.
 		/// </summary>
 		[DispId(1)]
-		void DiskPrompt([In, Out][MarshalAs(UnmanagedType.BStr)] ref string sourceLocation, [In, Out] ref int cancel, [In][MarshalAs(UnmanagedType.BStr)] string DiskPrompt);
+		void DiskPrompt([In, Out][MarshalAs(UnmanagedType.BStr)] ref string sourceLocation, [In, Out] ref int cancel, [In][MarshalAs(UnmanagedType.BStr)] string message);
 
 		/// <summary>
 		/// percentComplete is passed as a plain int alongside a BuildStatus. DispId 2 must keep

@@ -26,37 +26,37 @@ namespace BralaNo.Interop.API
         }
 
         /// <summary>
-        /// hrBuildError is passed through unchanged with the BuildResult, so handlers can inspect
-        /// the raw error code.
+        /// installerNeedsContentsDownloaded is passed through unchanged with the BuildResult, as the
+        /// int flag that the engine sends.
         /// </summary>
-        public void BuildComplete(BuildResult eResult, int hrBuildError)
+        public void BuildComplete(BuildResult result, int installerNeedsContentsDownloaded)
         {
             if (this.m_BuildCompleteDelegate != null)
             {
-                this.m_BuildCompleteDelegate(eResult, hrBuildError);
+                this.m_BuildCompleteDelegate(result, installerNeedsContentsDownloaded);
             }
         }
 
         /// <summary>
         /// Forwards the percentage and phase as received. This code does not check the range.
         /// </summary>
-        public void BuildProgress(int ProgressPercentage, BuildStatus eStatus)
+        public void BuildProgress(int percentComplete, BuildStatus status)
         {
             if (this.m_BuildProgressDelegate != null)
             {
-                this.m_BuildProgressDelegate(ProgressPercentage, eStatus);
+                this.m_BuildProgressDelegate(percentComplete, status);
             }
         }
 
         /// <summary>
-        /// sDiskRoot and pbContinueCopy are by-ref, so the handler's changes flow back to the COM
+        /// sourceLocation and cancel are by-ref, so the handler's changes flow back to the COM
         /// caller. With no handler attached, both go back unchanged.
         /// </summary>
-        public void DiskPrompt(ref string sDiskRoot, ref int pbContinueCopy, string sMessage)
+        public void DiskPrompt(ref string sourceLocation, ref int cancel, string message)
         {
             if (this.m_DiskPromptDelegate != null)
             {
-                this.m_DiskPromptDelegate(ref sDiskRoot, ref pbContinueCopy, sMessage);
+                this.m_DiskPromptDelegate(ref sourceLocation, ref cancel, message);
             }
         }
     }
